@@ -1,0 +1,7 @@
+namespace find_error
+{
+    public sealed partial class OneBasedArray
+    {
+        private readonly int[] NullBasedArray;
+    }
+}
