@@ -16,11 +16,11 @@ namespace find_error
         }
 
         [System.Runtime.CompilerServices.IndexerName("index")]
-        internal int this[int param]
+        internal int this[int index]
         {
-            get => NullBasedArray[param - 1];
+            get => NullBasedArray[index - 1];
 
-            set => NullBasedArray[param - 1] = value;
+            set => NullBasedArray[index - 1] = value;
         }
 
         public System.Collections.IEnumerator GetEnumerator() =>
@@ -31,9 +31,9 @@ namespace find_error
 
         public static bool operator ==(OneBasedArray a, OneBasedArray b)
         {
-            for (int param = 0; param < 100; param++)
+            for (int index = 0; index < 100; index++)
             {
-                if (a.NullBasedArray[param] != b.NullBasedArray[param])
+                if (a.NullBasedArray[index] != b.NullBasedArray[index])
                     return false;
             }
 
@@ -42,9 +42,9 @@ namespace find_error
 
         public static bool operator !=(OneBasedArray a, OneBasedArray b)
         {
-            for (int param = 0; param < 100; param++)
+            for (int index = 0; index < 100; index++)
             {
-                if (a.NullBasedArray[param] != b.NullBasedArray[param])
+                if (a.NullBasedArray[index] != b.NullBasedArray[index])
                     return true;
             }
 
