@@ -2,14 +2,14 @@ namespace find_error
 {
     public sealed partial class OneBasedArray : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
     {
-        public OneBasedArray() => NullBasedArray = new int[100];
+        public OneBasedArray() => ZeroBasedArray = new int[100];
 
         public OneBasedArray Clone()
         {
             var clone = new OneBasedArray();
             System.Array.Copy(
-                NullBasedArray,
-                clone.NullBasedArray,
+                ZeroBasedArray,
+                clone.ZeroBasedArray,
                 100);
 
             return clone;
@@ -18,22 +18,22 @@ namespace find_error
         [System.Runtime.CompilerServices.IndexerName("index")]
         internal int this[int index]
         {
-            get => NullBasedArray[index - 1];
+            get => ZeroBasedArray[index - 1];
 
-            set => NullBasedArray[index - 1] = value;
+            set => ZeroBasedArray[index - 1] = value;
         }
 
         public System.Collections.IEnumerator GetEnumerator() =>
-            NullBasedArray.GetEnumerator();
+            ZeroBasedArray.GetEnumerator();
 
         System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() =>
-            ((System.Collections.Generic.IEnumerable<int>)NullBasedArray).GetEnumerator();
+            ((System.Collections.Generic.IEnumerable<int>)ZeroBasedArray).GetEnumerator();
 
         public static bool operator ==(OneBasedArray a, OneBasedArray b)
         {
             for (int index = 0; index < 100; index++)
             {
-                if (a.NullBasedArray[index] != b.NullBasedArray[index])
+                if (a.ZeroBasedArray[index] != b.ZeroBasedArray[index])
                     return false;
             }
 
@@ -44,7 +44,7 @@ namespace find_error
         {
             for (int index = 0; index < 100; index++)
             {
-                if (a.NullBasedArray[index] != b.NullBasedArray[index])
+                if (a.ZeroBasedArray[index] != b.ZeroBasedArray[index])
                     return true;
             }
 

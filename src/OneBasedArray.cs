@@ -2,6 +2,6 @@ namespace find_error
 {
     public sealed partial class OneBasedArray
     {
-        private readonly int[] NullBasedArray;
+        private readonly int[] ZeroBasedArray;
     }
 }
